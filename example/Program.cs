@@ -1,6 +1,6 @@
 // The example host: it plays the screen runtime's part, and no more, for the callout classes named
 // on its command line (by default all four). For each it starts a request, loads the class by its
-// type name from the plug-in assembly, calls every job's hooks once and prints what they answered,
+// type name from the plug-in assembly, calls its hooks of each kind once and prints what they answered,
 // then prints the messages that reached the session.
 using System;
 using System.Collections.Generic;
@@ -49,7 +49,7 @@ namespace cmplaudef_.Example
             IDataBroker broker = null;
             var items = new Dictionary<string, object> { { "ScreenName", name } };
 
-            // Job 1: the screen's construction stages, in their order.
+            // The screen's construction stages, in their order.
             Show("Constructor_Start", callout.Constructor_Start(ref items));
             callout.AddViewInfo_Start(ref items);
             Returned("AddViewInfo_Start", Items(items));
@@ -65,7 +65,7 @@ namespace cmplaudef_.Example
             Show("Constructor_After_InitializeControls", callout.Constructor_After_InitializeControls(ref items));
             Show("Constructor_End", callout.Constructor_End(ref items));
 
-            // Jobs 2 to 4: control, data items, global variables.
+            // Control, data items, global variables.
             Show("GetControl", ilbo.GetControl("btnSave"));
             ilbo.SetDataItem("main", "amount", 1, "42");
             Returned("SetDataItem");
@@ -73,7 +73,7 @@ namespace cmplaudef_.Example
             Show("GetDataItemInstances", ilbo.GetDataItemInstances("main", "amount"));
             Show("GetVariable", ilbo.GetVariable("gvUser"));
 
-            // Job 5: the task and its stages, in their order.
+            // The task and its stages, in their order.
             string url;
             bool serviceResult = true;
             string service = "SaveAmount";
@@ -86,12 +86,12 @@ namespace cmplaudef_.Example
             Show("PerformTask_After_ExecuteService", callout.PerformTask_After_ExecuteService("btnSave", "Click", "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), TargetUrl(url));
             Show("PerformTask_End", callout.PerformTask_End("btnSave", "Click", "", out url, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), TargetUrl(url));
 
-            // Job 6: the asynchronous task.
+            // The asynchronous task.
             Show("BeginPerformTask_Start", callout.BeginPerformTask_Start(ar => { }, new VWRequestState(), ref items));
             IAsyncResult done = Task.CompletedTask;
             Show("EndPerformTask_End", callout.EndPerformTask_End(done, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult), "bServiceResult " + serviceResult);
 
-            // Jobs 7 to 11: screen data, display URL, preprocessing, reset, context values.
+            // Screen data, display URL, preprocessing, reset, context values.
             var document = new XmlDocument();
             document.LoadXml("<screen tab=\"main\"><amount>42</amount></screen>");
             XmlNode node = document.DocumentElement;
@@ -111,7 +111,7 @@ namespace cmplaudef_.Example
             Returned("SetContextValue");
             Show("GetContextValue", context.GetContextValue("user"));
 
-            // Jobs 12 and 13: an exception that the host raises goes to the error hook and the message object.
+            // An exception that the host raises goes to the error hook and the message object.
             try
             {
                 throw new InvalidOperationException("the service SaveAmount failed");

@@ -12,7 +12,7 @@ using static cmplaudef_.Tests.Callouts;
 namespace cmplaudef_.Tests
 {
     /// <summary>
-    /// Jobs 1 to 12 of the four callout classes, one test a job: each class is created as the example
+    /// The hooks of the four callout classes, one test for each kind: each class is created as the example
     /// host creates it and its hooks are called late-bound, the Dictionary and Hashtable overloads together.
     /// </summary>
     public class HookTests
