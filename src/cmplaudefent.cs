@@ -28,9 +28,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception oException)
             {
@@ -49,10 +47,9 @@ namespace cmplaudef_
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception oException)
             {
@@ -102,10 +99,9 @@ namespace cmplaudef_
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception oException)
             {
@@ -245,10 +241,9 @@ namespace cmplaudef_
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception oException)
             {
@@ -687,9 +682,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception exx)
             {
@@ -702,9 +695,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception exx)
             {
@@ -717,9 +708,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception exx)
             {
@@ -732,9 +721,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception exx)
             {
@@ -750,9 +737,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -765,9 +750,7 @@ namespace cmplaudef_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl oCon = null;
-
-                return oCon;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -786,10 +769,9 @@ namespace cmplaudef_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -800,10 +782,9 @@ namespace cmplaudef_
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -814,10 +795,9 @@ namespace cmplaudef_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -828,10 +808,9 @@ namespace cmplaudef_
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -842,10 +821,9 @@ namespace cmplaudef_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx1)
             {
@@ -856,10 +834,9 @@ namespace cmplaudef_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx1)
             {
@@ -1047,10 +1024,9 @@ namespace cmplaudef_
         /// </summary>
         public  Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1061,10 +1037,9 @@ namespace cmplaudef_
 
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
         {
-            Ramco.VW.RT.Web.Controls.IGlobalVariable oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1702,10 +1677,9 @@ namespace cmplaudef_
         /// </summary>
         public Object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            Object sRetVal = null;
             try
             {
-                return sRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1716,10 +1690,9 @@ namespace cmplaudef_
 
         public Object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            Object sRetVal = null;
             try
             {
-                return sRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1730,10 +1703,9 @@ namespace cmplaudef_
 
         public Object GetContextValue_End(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            Object sRetVal = null;
             try
             {
-                return sRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1744,10 +1716,9 @@ namespace cmplaudef_
 
         public Object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {
-            Object sRetVal = null;
             try
             {
-                return sRetVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1758,10 +1729,9 @@ namespace cmplaudef_
 
         public Object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
-            Object sRetVal = null;
             try
             {
-                return sRetVal;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -1772,10 +1742,9 @@ namespace cmplaudef_
 
         public Object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
         {
-            Object sRetVal = null;
             try
             {
-                return sRetVal;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -1995,10 +1964,9 @@ namespace cmplaudef_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -2009,10 +1977,9 @@ namespace cmplaudef_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -2023,10 +1990,9 @@ namespace cmplaudef_
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         {
-            string sRetVal = string.Empty;
             try
             {
-                return sRetVal;
+                return string.Empty;
             }
             catch (Exception exx1)
             {
