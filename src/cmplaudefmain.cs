@@ -25,8 +25,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -45,8 +44,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -90,8 +88,7 @@ namespace cmplaudef_
         {
             try
             {
-                IGlobalVariable objIGlobalVariable = null;
-                return objIGlobalVariable;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -224,8 +221,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -687,8 +683,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -701,8 +696,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -715,8 +709,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -729,8 +722,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -746,8 +738,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -760,8 +751,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -782,8 +772,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -796,8 +785,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -810,8 +798,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -824,8 +811,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -841,8 +827,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -855,8 +840,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDataValue = "";
-                return sDataValue;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -1048,8 +1032,7 @@ namespace cmplaudef_
         {
             try
             {
-                IGlobalVariable objIGlobalVariable = null;
-                return objIGlobalVariable;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -1062,8 +1045,7 @@ namespace cmplaudef_
         {
             try
             {
-                IGlobalVariable objIGlobalVariable = null;
-                return objIGlobalVariable;
+                return null;
             }
             catch (System.Exception objEx)
             {
@@ -1984,8 +1966,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -1998,8 +1979,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception objEx)
             {
@@ -2012,8 +1992,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception objEx)
             {
