@@ -29,8 +29,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -52,8 +51,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -108,8 +106,7 @@ namespace cmplaudef_
         {
             try
             {
-                IGlobalVariable gVar = null;
-                return gVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -146,8 +143,7 @@ namespace cmplaudef_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -257,8 +253,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -293,8 +288,7 @@ namespace cmplaudef_
         {
             try
             {
-                Object oValue = true;
-                return oValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -693,8 +687,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -707,8 +700,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -720,8 +712,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -734,8 +725,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -747,8 +737,7 @@ namespace cmplaudef_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -761,8 +750,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -778,8 +766,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -793,8 +780,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -807,8 +793,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -822,8 +807,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -836,8 +820,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -851,8 +834,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                string sFieldValue = "";
-                return sFieldValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -869,8 +851,7 @@ namespace cmplaudef_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -884,8 +865,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -898,8 +878,7 @@ namespace cmplaudef_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -913,8 +892,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -927,8 +905,7 @@ namespace cmplaudef_
         {
             try
             {
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -942,8 +919,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                long nInstance = 1;
-                return nInstance;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1052,8 +1028,7 @@ namespace cmplaudef_
         {
             try
             {
-                IGlobalVariable gVar = null;
-                return gVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1066,8 +1041,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                IGlobalVariable gVar = null;
-                return gVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1684,8 +1658,7 @@ namespace cmplaudef_
         {
             try
             {
-                Object oValue = null;
-                return oValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1698,8 +1671,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                Object oValue = null;
-                return oValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1711,8 +1683,7 @@ namespace cmplaudef_
         {
             try
             {
-                Object oValue = null;
-                return oValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1725,8 +1696,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                Object oValue = null;
-                return oValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1738,8 +1708,7 @@ namespace cmplaudef_
         {
             try
             {
-                Object oValue = null;
-                return oValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1752,8 +1721,7 @@ namespace cmplaudef_
             try
             {
                 //ht Handler
-                Object oValue = null;
-                return oValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1973,8 +1941,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1986,8 +1953,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1999,8 +1965,7 @@ namespace cmplaudef_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception exx)
             {
