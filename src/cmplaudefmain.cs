@@ -2076,9 +2076,9 @@ namespace cmplaudef_
             catch (Exception)
             {
             }
-            #endregion
 
         }
+        #endregion
         #region "BeginPerformTask"
 
         /// <summary>
@@ -2097,7 +2097,7 @@ namespace cmplaudef_
 
         #endregion
 
-        #region "BeginPerformTask"
+        #region "EndPerformTask"
 
         public bool EndPerformTask_Start(IAsyncResult ar)
         {
@@ -2127,7 +2127,7 @@ namespace cmplaudef_
 
         #endregion
 
-        #region "BeginPerformTask"
+        #region "EndPerformTask"
 
         public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
@@ -2158,7 +2158,7 @@ namespace cmplaudef_
 
         #endregion
 
-        #region "BeginPerformTask"
+        #region "BeginExecuteService"
 
         /// <summary>
         /// Lets the asynchronous service call start unchanged.
@@ -2170,7 +2170,7 @@ namespace cmplaudef_
 
         #endregion
 
-        #region "BeginPerformTask"
+        #region "EndExecuteService"
 
         public bool EndExecuteService_End(ref IAsyncResult ar)
         {
@@ -2179,7 +2179,7 @@ namespace cmplaudef_
 
         #endregion
 
-        #region "BeginPerformTask"
+        #region "BeginExecuteService"
 
         public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref System.Exception ex)
         {
@@ -2188,7 +2188,7 @@ namespace cmplaudef_
 
         #endregion
 
-        #region "BeginPerformTask"
+        #region "EndExecuteService"
 
         public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref System.Exception ex)
         {
